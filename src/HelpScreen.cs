@@ -1,0 +1,5 @@
+public enum HelpScreen {
+	Bingo,
+	MegaBingo,
+	Powerups
+}
