@@ -19,6 +19,6 @@ public sealed class Pop_Scene_HelpButton : MonoBehaviour
     {
         var instance = Instantiate(overlayPrefab);
         // The overlay is parented to this button's parent, not to the button itself.
-        instance.InitFromButton(helpScreen, transform.parent.transform);
+        instance.InitFromButton(helpScreen, transform.parent);
     }
 }
