@@ -17,8 +17,6 @@ public sealed class ScaleAnimator : MonoBehaviour
         // Unscaled real time keeps pulsing while the game is paused; scale swings between initial
         // minus scaler and initial plus scaler.
         var extraScale = Mathf.Sin(Time.realtimeSinceStartup * speed) * scaler;
-        var extraSize = new Vector3(extraScale, extraScale, extraScale);
-        var targetSize = initialScale + extraSize;
-        transform.localScale = targetSize;
+        transform.localScale = initialScale + new Vector3(extraScale, extraScale, extraScale);
     }
 }
